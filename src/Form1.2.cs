@@ -58,6 +58,81 @@ namespace GDSaveEditor
             this.setRewTable();
         }
 
+        /// <summary>
+        /// Adds one reward of each kind to GS_11, under the first free "1_N" key, with the same
+        /// value. A value that is not a whole number adds nothing.
+        /// </summary>
+        private void addRewards(string value, params int[] kinds)
+        {
+            int val;
+            if (!int.TryParse(value, out val))
+            {
+                MessageBox.Show("Invalid value!");
+                return;
+            }
+            PList rewards = this.pl["GS_11"];
+            foreach (int kind in kinds)
+            {
+                int n = 0;
+                while (rewards.ContainsKey("1_" + n))
+                {
+                    n++;
+                }
+                rewards.Add("1_" + n, new rewardGen(kind, val).p);
+            }
+            this.setRewTable();
+        }
+
+        private void rewFireBtn_Click(object sender, EventArgs e)
+        {
+            this.addRewards(this.rewFireTxt.Text, 1);
+        }
+
+        private void rewIceBtn_Click(object sender, EventArgs e)
+        {
+            this.addRewards(this.rewIceTxt.Text, 2);
+        }
+
+        private void rewPoisonBtn_Click(object sender, EventArgs e)
+        {
+            this.addRewards(this.rewPoisonTxt.Text, 3);
+        }
+
+        private void rewShadowBtn_Click(object sender, EventArgs e)
+        {
+            this.addRewards(this.rewShadowTxt.Text, 4);
+        }
+
+        private void rewLavaBtn_Click(object sender, EventArgs e)
+        {
+            this.addRewards(this.rewLavaTxt.Text, 5);
+        }
+
+        private void rewKeysBtn_Click(object sender, EventArgs e)
+        {
+            this.addRewards(this.rewKeysTxt.Text, 6);
+        }
+
+        private void addRewardBtn_Click(object sender, EventArgs e)
+        {
+            this.addRewards(this.rewOrbsTxt.Text, 7);
+        }
+
+        private void rewDiamondBtn_Click(object sender, EventArgs e)
+        {
+            this.addRewards(this.rewDiamonTxt.Text, 8);
+        }
+
+        private void rewAllBtn_Click(object sender, EventArgs e)
+        {
+            this.addRewards(this.rewAllTxt.Text, 1, 2, 3, 4, 5, 6, 7, 8);
+        }
+
+        private void rewInfoBtn_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("This is a list with all rewards of the save\nAdd a reward of one kind with its value, or one of each kind with the same value");
+        }
+
         private void evtInfoBtn_Click(object sender, EventArgs e)
         {
             MessageBox.Show("This is a list with all event\nYou can change any event you want and make it again and again");

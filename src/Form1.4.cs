@@ -530,8 +530,8 @@ namespace GDSaveEditor
 
         /// <summary>
         /// Unlike the other bulk actions, this one also overwrites existing keys, so
-        /// demon_0..demon_9998 all end up as "1". converti2 then gets the whole plist after the
-        /// change.
+        /// demon_0..demon_9998 all end up as "1". converti2 then writes the whole plist after the
+        /// change to the selected save file.
         /// </summary>
         private void button4_Click_1(object sender, EventArgs e)
         {
@@ -547,7 +547,7 @@ namespace GDSaveEditor
                     pl2["demon_" + i] = "1";
                 }
             }
-            dlg.converti2(pl);
+            dlg.converti2(pl, file);
         }
 
         private void appSettingToolStripMenuItem_Click(object sender, EventArgs e)

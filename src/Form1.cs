@@ -229,10 +229,13 @@ namespace GDSaveEditor {
         }
 
         private void saveBtn_Click(object sender, EventArgs e) {
-            // Grid and text box values must be copied into pl before it is serialized, or the
-            // edits would not reach the file.
+            // Every tab's grid and text box values must be copied into pl before it is
+            // serialized, or the edits would not reach the file.
             saveAch();
             setStats();
+            saveLevelsTab();
+            pl["GLM_01"] = offLiv.getLevels();
+            saveEvent();
             // Every '&' in the serialized text is written as a space.
             File.WriteAllText(@file, stampaPlist.converti(pl).Replace('&', ' '));
             MessageBox.Show("Done!");

@@ -28,13 +28,13 @@ class stampaPlist
         string val = convertiPls(daConvertire, "","");
         return "<?xml version=\"1.0\"?><plist version=\"1.0\" gjver=\"2.0\"><dict>" + val + "</dict></plist>";
     }
-    public void converti2(PList daConvertire)
+    public void converti2(PList daConvertire, string path)
     {
         // Order matters: header, body lines, closing tags.
         f.Add("<?xml version=\"1.0\"?><plist version=\"1.0\" gjver=\"2.0\"><dict>");
         convertiPls2(daConvertire);
         f.Add("</dict></plist>");
-        File.WriteAllLines("C:\\Users\\jalvizo\\AppData\\Local\\GeometryDash\\CCGameManager.dat", f.ToArray());
+        File.WriteAllLines(path, f.ToArray());
     }
     public  void convertiPls2(PList pl)
     {
