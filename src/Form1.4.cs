@@ -142,98 +142,98 @@ namespace GDSaveEditor
                         UVK.Add("ugv_" + (i + 1), 0);
                     }
                 }
-                if (dataGridView4.Rows[0].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[0].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_1"] = 1;
+                    UVK["ugv_1"] = "1";
                 }else
                 {
-                    UVK["ugv_1"] = 0;
+                    UVK["ugv_1"] = "0";
                 }
-                if (dataGridView4.Rows[1].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[1].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_4"] = 1;
+                    UVK["ugv_4"] = "1";
                 }else
                 {
-                    UVK["ugv_4"] = 0;
+                    UVK["ugv_4"] = "0";
                 }
-                if (dataGridView4.Rows[2].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[2].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_5"] = 1;
+                    UVK["ugv_5"] = "1";
                 }else
                 {
-                    UVK["ugv_5"] = 0;
+                    UVK["ugv_5"] = "0";
                 }
-                if (dataGridView4.Rows[3].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[3].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_6"] = 1;
-                    UVK["ugv_7"] = 1;
+                    UVK["ugv_6"] = "1";
+                    UVK["ugv_7"] = "1";
                 }else
                 {
-                    UVK["ugv_6"] = 0;
-                    UVK["ugv_7"] = 0;
+                    UVK["ugv_6"] = "0";
+                    UVK["ugv_7"] = "0";
                 }
-                if (dataGridView4.Rows[4].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[4].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_8"] = 1;
+                    UVK["ugv_8"] = "1";
                 }else
                 {
-                    UVK["ugv_8"] = 0;
+                    UVK["ugv_8"] = "0";
                 }
-                if (dataGridView4.Rows[5].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[5].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_9"] = 1;
+                    UVK["ugv_9"] = "1";
                 }else
                 {
-                    UVK["ugv_9"] = 0;
+                    UVK["ugv_9"] = "0";
                 }
-                if (dataGridView4.Rows[6].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[6].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_10"] = 1;
+                    UVK["ugv_10"] = "1";
                 }else
                 {
-                    UVK["ugv_10"] = 0;
+                    UVK["ugv_10"] = "0";
                 }
-                if (dataGridView4.Rows[7].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[7].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_11"] = 1;
+                    UVK["ugv_11"] = "1";
                 }else
                 {
-                    UVK["ugv_11"] = 0;
+                    UVK["ugv_11"] = "0";
                 }
-                if (dataGridView4.Rows[8].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[8].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_12"] = 1;
+                    UVK["ugv_12"] = "1";
                 }else
                 {
-                    UVK["ugv_12"] = 0;
+                    UVK["ugv_12"] = "0";
                 }
-                if (dataGridView4.Rows[9].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[9].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_13"] = 1;
+                    UVK["ugv_13"] = "1";
                 }else
                 {
-                    UVK["ugv_13"] = 0;
+                    UVK["ugv_13"] = "0";
                 }
-                if (dataGridView4.Rows[10].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[10].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_14"] = 1;
+                    UVK["ugv_14"] = "1";
                 }else
                 {
-                    UVK["ugv_14"] = 0;
+                    UVK["ugv_14"] = "0";
                 }
-                if (dataGridView4.Rows[11].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[11].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_15"] = 1;
+                    UVK["ugv_15"] = "1";
                 }else
                 {
-                    UVK["ugv_15"] = 0;
+                    UVK["ugv_15"] = "0";
                 }
-                if (dataGridView4.Rows[12].Cells[1].Value == "Done")
+                if (dataGridView4.Rows[12].Cells[1].Value.ToString() == "Done")
                 {
-                    UVK["ugv_16"] = 1;
+                    UVK["ugv_16"] = "1";
                 }else
                 {
-                    UVK["ugv_16"] = 0;
+                    UVK["ugv_16"] = "0";
                 }
                 // Add is reached only when the key is absent, so no entry is replaced here.
                 pl.Add("unlockValueKeeper", UVK);

@@ -236,8 +236,7 @@ namespace GDSaveEditor {
             saveLevelsTab();
             pl["GLM_01"] = offLiv.getLevels();
             saveEvent();
-            // Every '&' in the serialized text is written as a space.
-            File.WriteAllText(@file, stampaPlist.converti(pl).Replace('&', ' '));
+            File.WriteAllText(@file, stampaPlist.converti(pl));
             MessageBox.Show("Done!");
         }
 
@@ -330,22 +329,21 @@ namespace GDSaveEditor {
         }
 
         public void setStats() {
-            // GS_value is rebuilt from scratch, so only keys 1 to 12 and 15 are written. Any other
-            // keys in the save's GS_value are not kept.
-            PList ps = new PList();
-            ps.Add((1).ToString(), jumpTxt.Text ?? "");
-            ps.Add((2).ToString(), attTxt.Text ?? "");
-            ps.Add((3).ToString(), compLevTxt.Text ?? "");
-            ps.Add((4).ToString(), compOnLev.Text ?? "");
-            ps.Add((5).ToString(), demonTxt.Text ?? "");
-            ps.Add((6).ToString(), starsTxt.Text ?? "");
-            ps.Add((7).ToString(), mapPackTxt.Text ?? "");
-            ps.Add((8).ToString(), coinsTxt.Text ?? "");
-            ps.Add((9).ToString(), destPTxt.Text ?? "");
-            ps.Add((10).ToString(), likeTxt.Text ?? "");
-            ps.Add((11).ToString(), rateTxt.Text ?? "");
-            ps.Add((12).ToString(), uCoinsTxt.Text ?? "");
-            ps.Add((15).ToString(), dailyTxt.Text ?? "");
+            // Keys 1 to 12 and 15 are written into the save's GS_value; its other keys are kept.
+            PList ps = pl["GS_value"];
+            ps[(1).ToString()] = jumpTxt.Text ?? "";
+            ps[(2).ToString()] = attTxt.Text ?? "";
+            ps[(3).ToString()] = compLevTxt.Text ?? "";
+            ps[(4).ToString()] = compOnLev.Text ?? "";
+            ps[(5).ToString()] = demonTxt.Text ?? "";
+            ps[(6).ToString()] = starsTxt.Text ?? "";
+            ps[(7).ToString()] = mapPackTxt.Text ?? "";
+            ps[(8).ToString()] = coinsTxt.Text ?? "";
+            ps[(9).ToString()] = destPTxt.Text ?? "";
+            ps[(10).ToString()] = likeTxt.Text ?? "";
+            ps[(11).ToString()] = rateTxt.Text ?? "";
+            ps[(12).ToString()] = uCoinsTxt.Text ?? "";
+            ps[(15).ToString()] = dailyTxt.Text ?? "";
             pl["GS_value"] = ps;
         }
 

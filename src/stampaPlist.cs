@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Dynamic;
+using System.Globalization;
 using System.IO;
 
 using System.Xml.Serialization;
@@ -44,14 +45,14 @@ class stampaPlist
             // opened d tag.
             if (pl.ElementAt(i).ToString().Contains("PList"))
             {
-                f.Add("<k>" + pl.ElementAt(i).Key + "</k><d>");
+                f.Add("<k>" + SecurityElement.Escape(pl.ElementAt(i).Key) + "</k><d>");
                 convertiPls2((PList)pl.ElementAt(i).Value);
                 
                 f.Add("</d>");
             }
             else
             {
-                f.Add("<k>" + pl.ElementAt(i).Key + "</k>");
+                f.Add("<k>" + SecurityElement.Escape(pl.ElementAt(i).Key) + "</k>");
                 f.Add(getVal(pl.ElementAt(i).Value));
             }
         }
@@ -62,7 +63,7 @@ class stampaPlist
         // recursion returns.
         if (nome != "")
         {
-            val = val + "<k>"+nome+"</k><d>";
+            val = val + "<k>"+SecurityElement.Escape(nome)+"</k><d>";
         }
         for (int i = 0; i < pl.Count; i++)
         {
@@ -74,7 +75,7 @@ class stampaPlist
             else
             {
                 string uso = getVal(pl[pl.ElementAt(i).Key], pl.ElementAt(i).Key);
-                val = val + "<k>" + pl.ElementAt(i).Key + "</k>" + uso;
+                val = val + "<k>" + SecurityElement.Escape(pl.ElementAt(i).Key) + "</k>" + uso;
             }
         }
         
@@ -98,9 +99,9 @@ class stampaPlist
             case "System.Int32":
                 return "<i>" + o + "</i>";
             case "System.String":
-                return "<s>" + o + "</s>";
+                return "<s>" + SecurityElement.Escape(o) + "</s>";
             case "System.Single":
-                return "<r>" + o + "</r>";
+                return "<r>" + o.ToString(CultureInfo.InvariantCulture) + "</r>";
             default:
             return o.GetType()+"";
         }
@@ -122,9 +123,9 @@ class stampaPlist
             case "System.Int32":
                 return "<i>" + o + "</i>";
             case "System.String":
-                return "<s>" + o + "</s>";
+                return "<s>" + SecurityElement.Escape(o) + "</s>";
             case "System.Single":
-                return "<r>" + o + "</r>";
+                return "<r>" + o.ToString(CultureInfo.InvariantCulture) + "</r>";
             default:
                 return o.GetType() + "";
         }

@@ -59,15 +59,16 @@ namespace GDSaveEditor.Tests
         }
 
         [Fact]
-        public void Stats_AKeyTheSaveLacksLeavesItsBoxEmpty()
+        public void Stats_AKeyTheSaveLacksLeavesItsBoxEmptyAndAKeyWithNoBoxIsKept()
         {
             using (Harness h = Loaded())
             {
                 h.Type("dailyTxt", "8");
-                File.WriteAllText(h.SavePath, File.ReadAllText(Harness.Stub("CCGameManager.xml")).Replace("<k>15</k><s>1</s>", ""));
+                File.WriteAllText(h.SavePath, File.ReadAllText(Harness.Stub("CCGameManager.xml")).Replace("<k>15</k><s>1</s>", "<k>22</k><s>4</s>"));
                 h.Load();
                 Assert.Equal("", h.Get<TextBox>("dailyTxt").Text);
                 Assert.Equal("1520", h.Get<TextBox>("jumpTxt").Text);
+                Assert.Equal("4", h.Save()["GS_value"]["22"]);
             }
         }
 
@@ -190,6 +191,22 @@ namespace GDSaveEditor.Tests
                 h.Click("evtNotAllBtn");
                 Assert.All(Column(h, "dataGridView4", 1), v => Assert.Equal("Not done", v));
                 Assert.Equal("0", h.Save()["unlockValueKeeper"]["ugv_6"]);
+            }
+        }
+
+        [Fact]
+        public void Events_AnEditedCellIsSavedAndShownWhenTheSaveHasNoKeeper()
+        {
+            using (Harness h = new Harness())
+            {
+                File.WriteAllText(h.SavePath, File.ReadAllText(Harness.Stub("CCGameManager.xml")).Replace("<k>unlockValueKeeper</k>", "<k>otherKeeper</k>"));
+                h.Load();
+                // An edited cell can hold a string of its own that reads Done.
+                h.Grid("dataGridView4").Rows[3].Cells[1].Value = string.Copy("Done");
+                Assert.Equal("1", (object)h.Save()["unlockValueKeeper"]["ugv_6"]);
+                h.Load();
+                Assert.Equal("Done", h.Cell("dataGridView4", 3, 1));
+                Assert.Equal("Not done", h.Cell("dataGridView4", 4, 1));
             }
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using Xunit;
 
 namespace GDSaveEditor.Tests
@@ -43,6 +45,37 @@ namespace GDSaveEditor.Tests
             File.WriteAllText(path, stampaPlist.converti(read));
             AssertSameTree(read, new PList(path));
             File.Delete(path);
+        }
+
+        [Fact]
+        public void SaveAndDemons_WriteMarkupAndDecimalsThatReadBackUnderACommaCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            using (Harness h = new Harness())
+            {
+                File.WriteAllText(h.SavePath, File.ReadAllText(Harness.Stub("CCGameManager.xml")).Replace("<s>Player</s>", "<s>Tom &amp; Jerry &lt;3</s><k>&lt;tag&gt;</k><s>1</s>"));
+                h.Load();
+                try
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                    foreach (PList saved in new[] { h.Save(), Demons(h) })
+                    {
+                        Assert.Equal("Tom & Jerry <3", saved["playerName"]);
+                        Assert.Equal("1", saved["<tag>"]);
+                        Assert.Equal(0.5f, saved["bgVolume"]);
+                    }
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
+            }
+        }
+
+        static PList Demons(Harness h)
+        {
+            h.Click("button3");
+            return new PList(h.SavePath);
         }
 
         [Fact]
