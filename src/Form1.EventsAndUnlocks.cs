@@ -275,7 +275,7 @@ namespace GDSaveEditor
             dataGridView5.Rows.Clear();
             if (pl.ContainsKey("GS_completed"))
             {
-                PList cmpList = (PList)pl["GS_completed"];
+                PList cmpList = pl["GS_completed"];
                 for (int i=0;i<cmpList.Count;i++){
                     if(cmpList.ElementAt(i).Key.StartsWith("c_")){
                         // Replace removes every "c_" in the key, not only the leading one, so
@@ -294,7 +294,7 @@ namespace GDSaveEditor
 
         private void addLvlBtn_Click(object sender, EventArgs e)
         {
-            PList pl2 = (PList)pl["GS_completed"];
+            PList pl2 = pl["GS_completed"];
             // A level already listed is left unchanged, so repeated clicks add nothing. An empty
             // text box adds the key "c_", which shows as a blank row.
             if (!pl2.ContainsKey("c_" + addLvlTxt.Text)){
@@ -305,7 +305,7 @@ namespace GDSaveEditor
 
         private void removeSelectedLvlBtn_Click(object sender, EventArgs e)
         {
-            PList pl2 = (PList)pl["GS_completed"];
+            PList pl2 = pl["GS_completed"];
             // Each selected cell's text gets "c_" prefixed and is removed if present. Names that
             // are absent are skipped.
             if (dataGridView5.GetCellCount(DataGridViewElementStates.Selected) > 0){
@@ -355,7 +355,7 @@ namespace GDSaveEditor
         private void unlockAllBtn_Click(object sender, EventArgs e)
         {
 
-            PList pl2 = (PList)pl["valueKeeper"];
+            PList pl2 = pl["valueKeeper"];
             for (int i = 0; i < 110; i++){
                 if (!pl2.ContainsKey("i_"+i)){
                     pl2.Add("i_" + i, 1);
@@ -451,7 +451,7 @@ namespace GDSaveEditor
         /// </summary>
         private void button1_Click_3(object sender, EventArgs e)
         {
-            PList pl2 = (PList)pl["GS_completed"];
+            PList pl2 = pl["GS_completed"];
             for (int i = 0; i < 300; i++){
                 if (!pl2.ContainsKey("pack_" + i)){
                     pl2.Add("pack_" + i, 1);
@@ -504,7 +504,7 @@ namespace GDSaveEditor
              27728679, 
              25706351
             };
-            PList completedList = (PList)pl["GS_completed"];
+            PList completedList = pl["GS_completed"];
             for (int i = 0; i < listDfk.Length; i++){
                 // A gauntlet already in the dictionary keeps its stored value.
                 if (!completedList.ContainsKey("g_" + listDfk[i]))
@@ -517,7 +517,7 @@ namespace GDSaveEditor
 
         private void button1_Click_4(object sender, EventArgs e)
         {
-            PList pl2 = (PList)pl["GS_completed"];
+            PList pl2 = pl["GS_completed"];
             for (int i = 0; i < 300; i++)
             {
                 if (!pl2.ContainsKey("pack_" + i))
@@ -536,7 +536,7 @@ namespace GDSaveEditor
         private void button4_Click_1(object sender, EventArgs e)
         {
             stampaPlist dlg = new stampaPlist();
-            PList pl2 = (PList)pl["GS_completed"];
+            PList pl2 = pl["GS_completed"];
             for (int i = 0; i < 9999; i++)
             {
                 if (!pl2.ContainsKey("demon_"+i)){

@@ -18,7 +18,7 @@ namespace GDSaveEditor
             string str = "";
             for (int index = 0; index < rewardList.Count; ++index)
             {
-                switch (rewardList.ElementAt<reward>(index).tipo)
+                switch (rewardList.ElementAt(index).tipo)
                 {
                     case 1:
                         str = "Fire shard";
@@ -45,7 +45,7 @@ namespace GDSaveEditor
                         str = "Diamonds";
                         break;
                 }
-                this.dataGridView3.Rows.Add((object)str, (object)string.Concat((object)rewardList.ElementAt<reward>(index).value));
+                this.dataGridView3.Rows.Add(str, "" + rewardList.ElementAt(index).value);
             }
         }
 
@@ -53,7 +53,7 @@ namespace GDSaveEditor
         {
             PList plist = new PList();
             // Replacing GS_11 with an empty PList discards every reward at once.
-            this.pl["GS_11"] = (object)plist;
+            this.pl["GS_11"] = plist;
             // Rebuilds the grid from the replaced entry so it matches the save.
             this.setRewTable();
         }

@@ -331,19 +331,19 @@ namespace GDSaveEditor {
         public void setStats() {
             // Keys 1 to 12 and 15 are written into the save's GS_value; its other keys are kept.
             PList ps = pl["GS_value"];
-            ps[(1).ToString()] = jumpTxt.Text ?? "";
-            ps[(2).ToString()] = attTxt.Text ?? "";
-            ps[(3).ToString()] = compLevTxt.Text ?? "";
-            ps[(4).ToString()] = compOnLev.Text ?? "";
-            ps[(5).ToString()] = demonTxt.Text ?? "";
-            ps[(6).ToString()] = starsTxt.Text ?? "";
-            ps[(7).ToString()] = mapPackTxt.Text ?? "";
-            ps[(8).ToString()] = coinsTxt.Text ?? "";
-            ps[(9).ToString()] = destPTxt.Text ?? "";
-            ps[(10).ToString()] = likeTxt.Text ?? "";
-            ps[(11).ToString()] = rateTxt.Text ?? "";
-            ps[(12).ToString()] = uCoinsTxt.Text ?? "";
-            ps[(15).ToString()] = dailyTxt.Text ?? "";
+            ps["1"] = jumpTxt.Text ?? "";
+            ps["2"] = attTxt.Text ?? "";
+            ps["3"] = compLevTxt.Text ?? "";
+            ps["4"] = compOnLev.Text ?? "";
+            ps["5"] = demonTxt.Text ?? "";
+            ps["6"] = starsTxt.Text ?? "";
+            ps["7"] = mapPackTxt.Text ?? "";
+            ps["8"] = coinsTxt.Text ?? "";
+            ps["9"] = destPTxt.Text ?? "";
+            ps["10"] = likeTxt.Text ?? "";
+            ps["11"] = rateTxt.Text ?? "";
+            ps["12"] = uCoinsTxt.Text ?? "";
+            ps["15"] = dailyTxt.Text ?? "";
             pl["GS_value"] = ps;
         }
 
