@@ -535,7 +535,6 @@ namespace GDSaveEditor
         /// </summary>
         private void button4_Click_1(object sender, EventArgs e)
         {
-            stampaPlist dlg = new stampaPlist();
             PList pl2 = pl["GS_completed"];
             for (int i = 0; i < 9999; i++)
             {
@@ -547,7 +546,7 @@ namespace GDSaveEditor
                     pl2["demon_" + i] = "1";
                 }
             }
-            dlg.converti2(pl, file);
+            new stampaPlist().converti2(pl, file);
         }
 
         private void appSettingToolStripMenuItem_Click(object sender, EventArgs e)

@@ -51,9 +51,8 @@ namespace GDSaveEditor
 
         private void rewRemoveAllBtn_Click(object sender, EventArgs e)
         {
-            PList plist = new PList();
             // Replacing GS_11 with an empty PList discards every reward at once.
-            this.pl["GS_11"] = plist;
+            this.pl["GS_11"] = new PList();
             // Rebuilds the grid from the replaced entry so it matches the save.
             this.setRewTable();
         }

@@ -147,11 +147,10 @@ namespace GDSaveEditor {
         }
 
         private void button1_Click(object sender, EventArgs e) {
-            String pa = @file;
             try {
-                decript d = new decript(File.ReadAllText(pa));
+                decript d = new decript(File.ReadAllText(file));
                 String de = d.decrypt();
-                System.IO.File.WriteAllText(@file, de);
+                File.WriteAllText(file, de);
                 MessageBox.Show("Done!");
 
             } catch (Exception) {
@@ -159,11 +158,11 @@ namespace GDSaveEditor {
             }
 
             // Parsed from the file whether or not decryption succeeded above.
-            pl = new PList(@file);
+            pl = new PList(file);
 
             try {
                 // The .bak file next to the save is deleted, and a failure is ignored.
-                System.IO.File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).Replace("Roaming", "Local") + "\\GeometryDash\\CCGameManager.dat.bak");
+                File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).Replace("Roaming", "Local") + "\\GeometryDash\\CCGameManager.dat.bak");
             } catch (Exception) {
 
             }
@@ -202,7 +201,7 @@ namespace GDSaveEditor {
             ach = new achievements();
             achievement[] arrayAch = ach.ach.ToArray();
             for (int i = 0; i < arrayAch.Length; i++) {
-                for (int j = 0; j < acc.ToArray().Length; j++) {
+                for (int j = 0; j < acc.Count; j++) {
                     if (arrayAch[i].name == acc.ElementAt(j).name) {
                         arrayAch[i].percentage = acc.ElementAt(j).percentage;
                     }
@@ -236,7 +235,7 @@ namespace GDSaveEditor {
             saveLevelsTab();
             pl["GLM_01"] = offLiv.getLevels();
             saveEvent();
-            File.WriteAllText(@file, stampaPlist.converti(pl));
+            File.WriteAllText(file, stampaPlist.converti(pl));
             MessageBox.Show("Done!");
         }
 
@@ -262,7 +261,7 @@ namespace GDSaveEditor {
             saveToolStripMenuItem.Enabled = true;
             // The raw text is kept in mb so the retry below can work from it after the file has
             // been overwritten.
-            String mb = File.ReadAllText(@file);
+            String mb = File.ReadAllText(file);
 
             try {
                 // Decryption overwrites the save file in place with plaintext, because PList reads
@@ -271,13 +270,13 @@ namespace GDSaveEditor {
                 try {
                     decript d = new decript(mb);
                     String de = d.decrypt();
-                    System.IO.File.WriteAllText(@file, de);
+                    File.WriteAllText(file, de);
                     MessageBox.Show("Done!");
 
                 } catch (Exception) {
                 }
                 try {
-                    pl = new PList(@file);
+                    pl = new PList(file);
                 } catch (Exception) {
                     // Retry with the last two characters of the raw text removed. mb still holds
                     // the text read before any overwrite, so this retry starts from the original
@@ -286,13 +285,13 @@ namespace GDSaveEditor {
                     mb = mb.Remove(mb.Length - 2);
                     decript d = new decript(mb);
                     String de = d.decrypt();
-                    System.IO.File.WriteAllText(@file, de);
+                    File.WriteAllText(file, de);
                     MessageBox.Show("Done!");
-                    pl = new PList(@file);
+                    pl = new PList(file);
                 }
 
                 try {
-                    System.IO.File.Delete(@file + ".bak");
+                    File.Delete(file + ".bak");
                 } catch (Exception) {
 
                 }
@@ -300,7 +299,7 @@ namespace GDSaveEditor {
 
             } catch (Exception) {
 
-                pl = new PList(@file);
+                pl = new PList(file);
             }
             riempiTab(getGameAch());
             getSaveStats();
@@ -344,7 +343,6 @@ namespace GDSaveEditor {
             ps["11"] = rateTxt.Text ?? "";
             ps["12"] = uCoinsTxt.Text ?? "";
             ps["15"] = dailyTxt.Text ?? "";
-            pl["GS_value"] = ps;
         }
 
         public void setLevelsTab() {
@@ -425,20 +423,19 @@ namespace GDSaveEditor {
                 // Both branches end with n_ and star_ set to "1", whether or not the keys already
                 // existed.
                 if (normal > 99) {
-                    PList comPlist2 = pl["GS_completed"];
-                    if (!comPlist2.ContainsKey("n_" + (i + 1))) {
-                        comPlist2.Add("n_" + (i + 1), "1");
-                        if (!comPlist2.ContainsKey("star_" + (i + 1))) {
-                            comPlist2.Add("star_" + (i + 1), "1");
+                    if (!comPlist.ContainsKey("n_" + (i + 1))) {
+                        comPlist.Add("n_" + (i + 1), "1");
+                        if (!comPlist.ContainsKey("star_" + (i + 1))) {
+                            comPlist.Add("star_" + (i + 1), "1");
                         } else {
-                            comPlist2["star_" + (i + 1)] = "1";
+                            comPlist["star_" + (i + 1)] = "1";
                         }
                     } else {
-                        comPlist2["n_" + (i + 1)] = "1";
-                        if (!comPlist2.ContainsKey("star_" + (i + 1))) {
-                            comPlist2.Add("star_" + (i + 1), "1");
+                        comPlist["n_" + (i + 1)] = "1";
+                        if (!comPlist.ContainsKey("star_" + (i + 1))) {
+                            comPlist.Add("star_" + (i + 1), "1");
                         } else {
-                            comPlist2["star_" + (i + 1)] = "1";
+                            comPlist["star_" + (i + 1)] = "1";
                         }
                     }
                 }
