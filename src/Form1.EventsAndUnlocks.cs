@@ -462,7 +462,7 @@ namespace GDSaveEditor
         private void button2_Click_3(object sender, EventArgs e)
         {
             // The 40 numbers are used only as suffixes for "g_" keys, for example g_27732941.
-            int[] listDfk = new int[] { 
+            int[] gauntletIds = new int[] { 
              27732941, 
              28200611, 
              27483789, 
@@ -505,11 +505,11 @@ namespace GDSaveEditor
              25706351
             };
             PList completedList = pl["GS_completed"];
-            for (int i = 0; i < listDfk.Length; i++){
+            for (int i = 0; i < gauntletIds.Length; i++){
                 // A gauntlet already in the dictionary keeps its stored value.
-                if (!completedList.ContainsKey("g_" + listDfk[i]))
+                if (!completedList.ContainsKey("g_" + gauntletIds[i]))
                 {
-                    completedList.Add("g_" + listDfk[i], 1);
+                    completedList.Add("g_" + gauntletIds[i], 1);
                 }
             }
             MessageBox.Show("All gauntlet completed!");

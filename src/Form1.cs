@@ -259,16 +259,16 @@ namespace GDSaveEditor {
         private void loadToolStripMenuItem_Click(object sender, EventArgs e) {
             offLiv = new levels();
             saveToolStripMenuItem.Enabled = true;
-            // The raw text is kept in mb so the retry below can work from it after the file has
-            // been overwritten.
-            String mb = File.ReadAllText(file);
+            // The file's text is kept in rawText so the retry below can work from it after the file
+            // has been overwritten.
+            String rawText = File.ReadAllText(file);
 
             try {
                 // Decryption overwrites the save file in place with plaintext, because PList reads
                 // from the path, not from a string. If decryption throws, the file is left as it
                 // was and parsed directly.
                 try {
-                    decript d = new decript(mb);
+                    decript d = new decript(rawText);
                     String de = d.decrypt();
                     File.WriteAllText(file, de);
                     MessageBox.Show("Done!");
@@ -278,12 +278,12 @@ namespace GDSaveEditor {
                 try {
                     pl = new PList(file);
                 } catch (Exception) {
-                    // Retry with the last two characters of the raw text removed. mb still holds
+                    // Retry with the last two characters of rawText removed. rawText still holds
                     // the text read before any overwrite, so this retry starts from the original
                     // content. Text shorter than two characters throws here, and the outer catch
                     // then parses the file as it stands.
-                    mb = mb.Remove(mb.Length - 2);
-                    decript d = new decript(mb);
+                    rawText = rawText.Remove(rawText.Length - 2);
+                    decript d = new decript(rawText);
                     String de = d.decrypt();
                     File.WriteAllText(file, de);
                     MessageBox.Show("Done!");

@@ -59,17 +59,17 @@ namespace GDSaveEditor
             };
         }
 
-        public void loadFromSave(PList livels)
+        public void loadFromSave(PList savedLevels)
         {
             // The bound of 21 must match the number of entries added in the constructor.
             for (int i = 0; i < 21; i++)
             {
-                // A missing level key leaves saveply null. Every read below then throws and is
+                // A missing level key leaves savedLevel null. Every read below then throws and is
                 // swallowed, so that level keeps its current values.
-                PList saveply = null;
+                PList savedLevel = null;
                 try
                 {
-                    saveply = livels[(i + 1) + ""];
+                    savedLevel = savedLevels[(i + 1) + ""];
                 } catch (KeyNotFoundException)
                 {
                     
@@ -81,7 +81,7 @@ namespace GDSaveEditor
                 {
                     level lev = livelli.ElementAt(i);
                     // Appending "" turns the stored value into text before int.Parse.
-                    lev.attempts = int.Parse(saveply["k18"] + "");
+                    lev.attempts = int.Parse(savedLevel["k18"] + "");
                 }
                 catch (Exception)
                 {
@@ -91,7 +91,7 @@ namespace GDSaveEditor
                 try
                 {
                     level lev = livelli.ElementAt(i);
-                    lev.jumps = int.Parse(saveply["k36"] + "");
+                    lev.jumps = int.Parse(savedLevel["k36"] + "");
                 }
                 catch (Exception)
                 {
@@ -101,7 +101,7 @@ namespace GDSaveEditor
                 try
                 {
                     level lev = livelli.ElementAt(i);
-                    lev.normal = int.Parse(saveply["k19"] + "");
+                    lev.normal = int.Parse(savedLevel["k19"] + "");
                 }
                 catch (Exception)
                 {
@@ -111,7 +111,7 @@ namespace GDSaveEditor
                 try
                 {
                     level lev = livelli.ElementAt(i);
-                    lev.practice = int.Parse(saveply["k20"] + "");
+                    lev.practice = int.Parse(savedLevel["k20"] + "");
                 }
                 catch (Exception)
                 {

@@ -38,9 +38,9 @@ namespace GDSaveEditor
                     if (rws2.ElementAt(y).Key.StartsWith("k_"))
                      { 
                         PList rws3 = rws2.ElementAt(y).Value;
-                        string[] test = rws2.ElementAt(y).Key.Split('_');
+                        string[] keyParts = rws2.ElementAt(y).Key.Split('_');
                         // A "k_" key whose suffix isn't a number makes int.Parse throw.
-                        rew.Add(new reward(int.Parse(test[1]), rws3["1"], rws3["3"]));
+                        rew.Add(new reward(int.Parse(keyParts[1]), rws3["1"], rws3["3"]));
                     }
                 }
             }
