@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.IO;
-using System.Xml.Linq;
 using System.Linq;
-
-using Microsoft.CSharp;
-
 
 namespace GDSaveEditor
 {

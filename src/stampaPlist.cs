@@ -1,16 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Dynamic;
 using System.Globalization;
 using System.IO;
-
-using System.Xml.Serialization;
-
 using System.Security;
-
-using System.Security.Cryptography;
-
 
 /// <summary>
 /// Rebuilds plist XML text from a PList tree.
