@@ -27,7 +27,7 @@ namespace GDSaveEditor
     public partial class Form1 : Form
     {
         /// <summary>
-        /// The stat text boxes under their GS_value keys, as setStats writes them.
+        /// The stat text boxes under their GS_value keys, which setStats and getSaveStats share.
         /// </summary>
         private Dictionary<string, TextBox> statsBoxes()
         {

@@ -330,19 +330,9 @@ namespace GDSaveEditor {
         public void setStats() {
             // Keys 1 to 12 and 15 are written into the save's GS_value; its other keys are kept.
             PList ps = pl["GS_value"];
-            ps["1"] = jumpTxt.Text ?? "";
-            ps["2"] = attTxt.Text ?? "";
-            ps["3"] = compLevTxt.Text ?? "";
-            ps["4"] = compOnLev.Text ?? "";
-            ps["5"] = demonTxt.Text ?? "";
-            ps["6"] = starsTxt.Text ?? "";
-            ps["7"] = mapPackTxt.Text ?? "";
-            ps["8"] = coinsTxt.Text ?? "";
-            ps["9"] = destPTxt.Text ?? "";
-            ps["10"] = likeTxt.Text ?? "";
-            ps["11"] = rateTxt.Text ?? "";
-            ps["12"] = uCoinsTxt.Text ?? "";
-            ps["15"] = dailyTxt.Text ?? "";
+            foreach (KeyValuePair<string, TextBox> box in statsBoxes()) {
+                ps[box.Key] = box.Value.Text ?? "";
+            }
         }
 
         public void setLevelsTab() {
